@@ -21,11 +21,7 @@ namespace RenteVex
         public ReportLine LowerLevel { get; set; }
         public ReportLine UnitTotal { get; set; }
 
-        /// <summary>
-        /// Never initialized here, so it stays null until a caller assigns a list; AddChildItem and
-        /// HasChildItems throw on null.
-        /// </summary>
-        public List<ProductStructure> ChildItems { get; set; }
+        public List<ProductStructure> ChildItems { get; set; } = new List<ProductStructure>();
 
         public void AddChildItem(ProductStructure ChildItem)
         {
